@@ -8,6 +8,7 @@ namespace Test2
     {
         private System.ComponentModel.IContainer components = null;
 
+        private Test1.Test1 test11;
         public CheckBox checkBox1;
 
         public Test2()
